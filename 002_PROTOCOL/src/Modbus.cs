@@ -56,7 +56,10 @@ namespace PROTOCOL
             serialPort.BaudRate = int.Parse(baudRate);
             serialPort.DataBits = dataBits;
             serialPort.Parity = parity;
-            serialPort.DiscardNull = discarNull;
+            // Mono's SerialPort throws NotImplementedException from the DiscardNull setter, so
+            // the default (false) is left as it is.
+            if (discarNull)
+                serialPort.DiscardNull = discarNull;
             serialPort.StopBits = stopBits;
             dataListLen = 0;
             this.isLittleEndian = isLittleEndian;
