@@ -109,6 +109,7 @@ namespace Tests
             string peer = "/tmp/servo-peer13";
             using (new ServoPort("/dev/ttyUSB13", $"pty,raw,echo=0,link={peer}", true))
             {
+                Assert.True(ServoPort.WaitFor(() => System.IO.File.Exists(peer)));
                 WithDevice("/dev/ttyUSB13", new Dictionary<int, DataType> { { 40701, DataType.W } }, (device, boxes) =>
                 {
                     using (SerialPort device1 = new SerialPort(peer))
