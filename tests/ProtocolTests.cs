@@ -107,9 +107,8 @@ namespace Tests
         public void RepliesWithBadCrcOrFromUnknownStationAreNotDecoded()
         {
             string peer = "/tmp/servo-peer13";
-            using (new ServoPort("/dev/ttyUSB13", $"pty,raw,echo=0,link={peer}", true))
+            using (ServoPort.WithPeer("/dev/ttyUSB13", peer))
             {
-                Assert.True(ServoPort.WaitFor(() => System.IO.File.Exists(peer)));
                 WithDevice("/dev/ttyUSB13", new Dictionary<int, DataType> { { 40701, DataType.W } }, (device, boxes) =>
                 {
                     using (SerialPort device1 = new SerialPort(peer))

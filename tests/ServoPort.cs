@@ -19,20 +19,28 @@ namespace Tests
         public string Name { get; }
         private readonly Process socat;
         private readonly List<string> log = new List<string>();
+        private readonly string[] links;
 
         public ServoPort(string name, string args = "")
-            : this(name, $"EXEC:\"python3 -u {Root}/stubs/servo.py {args}\"", true) { }
+            : this(name, $"EXEC:\"python3 -u {Root}/stubs/servo.py {args}\"", null) { }
 
-        /// <summary>Links Name to any socat address, for example a second pty the test plays.</summary>
-        public ServoPort(string name, string peer, bool _)
+        private ServoPort(string name, string peer, string peerLink)
         {
             Name = name;
+            links = new[] { name, peerLink ?? name };
+            // A socat that was killed leaves its link behind, pointing at another pty.
+            foreach (string link in links)
+                File.Delete(link);
             socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={name} {peer}")
             { UseShellExecute = false, RedirectStandardError = true });
             socat.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (log) log.Add(e.Data); };
             socat.BeginErrorReadLine();
-            WaitFor(() => File.Exists(name) && (peer.StartsWith("pty") || Log.Any()));
+            WaitFor(() => links.All(File.Exists) && (peerLink != null || Log.Any()));
         }
+
+        /// <summary>Links name to a second pty, peerLink, that the test plays instead of the stand-in.</summary>
+        public static ServoPort WithPeer(string name, string peerLink) =>
+            new ServoPort(name, $"pty,raw,echo=0,link={peerLink}", peerLink);
 
         public string[] Log { get { lock (log) return log.ToArray(); } }
 
@@ -51,6 +59,8 @@ namespace Tests
             if (!socat.HasExited)
                 socat.Kill();
             socat.WaitForExit();
+            foreach (string link in links)
+                File.Delete(link);
         }
 
         private static string FindRoot()

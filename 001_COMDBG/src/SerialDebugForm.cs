@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using COMDBG.View;
@@ -9,6 +11,106 @@ namespace COMDBG
 {
     public partial class SerialDebugForm : Form, IView
     {
+        private SerialController controller;
+        /// <summary>
+        /// 已發送的字元數（十六進位模式為位元組數）
+        /// </summary>
+        private int sendBytesCount = 0;
+        private bool ULC_BOOL = false;
+        private string ULC_TXT = "";
+
+        public SerialDebugForm()
+        {
+            InitializeComponent();
+            comboPorts.Items.AddRange(SerialPort.GetPortNames());
+            if (comboPorts.Items.Count > 0)
+                comboPorts.SelectedIndex = 0;
+        }
+
+        public void SetController(SerialController controller)
+        {
+            this.controller = controller;
+        }
+
+        /// <summary>
+        /// Called from the controller's read task; the text is appended on the UI thread.
+        /// </summary>
+        public void DataReceived(string text)
+        {
+            BeginInvoke(new Action(() => receivetbx.AppendText(text)));
+        }
+
+        public void PortStateChanged(bool isOpen)
+        {
+            openCloseSpbtn.Text = isOpen ? "關閉" : "開啟";
+        }
+
+        private void openCloseSpbtn_Click(object sender, EventArgs e)
+        {
+            if (controller.IsOpen)
+                controller.CloseSerialPort();
+            else if (int.TryParse(comboBaud.Text, out int baudRate))
+                controller.OpenSerialPort(comboPorts.Text, baudRate);
+        }
+
+        /// <summary>
+        /// Sends sendtbx as hex bytes ("01-05-00-00-FF-00-8C-3A") in hex mode, otherwise as text.
+        /// Text that is not hex sends nothing.
+        /// </summary>
+        private void sendbtn_Click(object sender, EventArgs e)
+        {
+            if (!sendHexRadiobtn.Checked)
+            {
+                SendText(sendtbx.Text);
+                return;
+            }
+            string[] hex = sendtbx.Text.Split(new[] { '-', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            if (!hex.All(h => byte.TryParse(h, NumberStyles.HexNumber, null, out byte _)))
+                return;
+            byte[] data = hex.Select(h => byte.Parse(h, NumberStyles.HexNumber)).ToArray();
+            this.sendbtn.Enabled = false;
+            controller.SendDataToCom(data);
+            this.sendbtn.Enabled = true;
+            sendBytesCount += data.Length;
+        }
+
+        /// <summary>
+        /// Sends sendtbx as text whatever the mode, with nothing appended.
+        /// </summary>
+        private void button2_Click(object sender, EventArgs e)
+        {
+            SendText(sendtbx.Text);
+        }
+
+        /// <summary>
+        /// Sends textBox1 plus CRLF and clears it, the steps that KI_KeyDown takes.
+        /// </summary>
+        private void textBox1_Click(object sender, EventArgs e)
+        {
+            SendText(textBox1.Text + "\r\n");
+            textBox1.Text = "";
+        }
+
+        private void SendText(string wt)
+        {
+            this.sendbtn.Enabled = false;
+            controller.SendDataToCom(wt);
+            this.sendbtn.Enabled = true;
+            sendBytesCount += wt.Length;
+        }
+
+        /// <summary>
+        /// Works like KI_KeyDown but writes PN30 from KP.
+        /// </summary>
+        private void KP_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+            {
+                textBox1.Text = textBox1.Text + "PN30=" + KP.Text;
+                textBox1_Click(sender, e);
+            }
+        }
+
         /// <summary>
         /// Enter is swallowed here so the box neither beeps nor takes a line break; the matching
         /// KeyDown handler does the sending.
@@ -167,14 +269,14 @@ namespace COMDBG
             textBox1_Click(sender, e);
         }
         /// <summary>
-        /// Releasing a key on JGR stops the jog. In hex mode it sends a fixed frame, and in text
-        /// mode it sends "JG0".
+        /// Releasing a key on JGR stops the jog. In hex mode it sends the stop frame that
+        /// JGR_MouseUp sends, and in text mode it sends "JG0".
         /// </summary>
         private void JGR_KeyUp(object sender, KeyEventArgs e)
         {
             if (this.sendHexRadiobtn.Checked == true)
             {
-                sendtbx.Text = idmobus.Text + "-05-00-00-FF-00-DD-FA";
+                sendtbx.Text = idmobus.Text + "-05-00-01-00-00-9c-0a";
                 this.sendbtn_Click(sender, e);
             }
             else
