@@ -52,6 +52,8 @@ namespace Tests
             {
                 form.Call("connect_Click");
                 Assert.False(form.Field<RadioButton>("RBtnComStatus").Checked);
+                form.Field<ComboBox>("comports").Text = "";
+                form.Call("connect_Click");
                 Assert.Equal("未連線", form.Field<RadioButton>("RBtnComStatus").Text);
             }
         }

@@ -27,9 +27,10 @@ namespace PROTOCOL
         public bool Connect(string comport, string baudrate, int dataBits, Parity parity, bool discarNull, StopBits stopBits, bool isLittleEndian, int timeout, int delayTime, int retryCount)
         {
             DisConnect(comport);
-            Modbus modbus = new Modbus(comport, baudrate, dataBits, parity, discarNull, stopBits, isLittleEndian, timeout, delayTime, retryCount);
+            Modbus modbus;
             try
             {
+                modbus = new Modbus(comport, baudrate, dataBits, parity, discarNull, stopBits, isLittleEndian, timeout, delayTime, retryCount);
                 modbus.Connect();
             }
             catch (Exception)
