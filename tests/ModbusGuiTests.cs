@@ -65,7 +65,7 @@ namespace Tests
             using (testdemo form = Connected("/dev/ttyUSB21"))
             {
                 form.PressEnter("TB_write40781", "abc");
-                form.PressEnter("TB_write40751", " ");
+                form.PressEnter("TB_write40751", "x");
                 form.PressEnter("TB_write40710", "55");
                 form.PressEnter("TB_write40701", "4321");
                 form.PressEnter("TB_write40782", "12");

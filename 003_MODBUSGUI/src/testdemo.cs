@@ -144,24 +144,17 @@ namespace MODBUS.GUI
         }
 
         /// <summary>
-        /// Enter writes a whole number from 0 to 65535 in the box to reg, as TB_write40781_KeyDown does.
+        /// Enter writes a whole number from 0 to 65535 in the box to reg, as a word like
+        /// TB_write40781_KeyDown or as BCD like TB_write40782_KeyDown. Other text sends nothing.
         /// </summary>
-        private void WriteWordBox(KeyEventArgs e, TextBox box, int reg)
+        private void WriteBox(KeyEventArgs e, TextBox box, int reg, bool isBcd)
         {
             if (e.KeyCode != Keys.Enter || !ushort.TryParse(box.Text, out ushort value))
                 return;
-            mmg.WriteWord(device1.ComPortName, device1.Station, reg, value);
-            System.Threading.Thread.Sleep(15);
-        }
-
-        /// <summary>
-        /// Enter writes the box to reg as BCD, as TB_write40782_KeyDown does.
-        /// </summary>
-        private void WriteBCDBox(KeyEventArgs e, TextBox box, int reg)
-        {
-            if (e.KeyCode != Keys.Enter || string.IsNullOrWhiteSpace(box.Text))
-                return;
-            PROTOCOL.HMI.WriteBCD16(device1, reg, box.Text, true);
+            if (isBcd)
+                PROTOCOL.HMI.WriteBCD16(device1, reg, value, true);
+            else
+                mmg.WriteWord(device1.ComPortName, device1.Station, reg, value);
             System.Threading.Thread.Sleep(15);
         }
 
@@ -309,78 +302,78 @@ namespace MODBUS.GUI
             System.Threading.Thread.Sleep(15);
         }
 
-        private void TB_write40701_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40701, 40701); }
+        private void TB_write40701_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40701, 40701, true); }
         private void TB_write40701_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40702_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40702, 40702); }
+        private void TB_write40702_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40702, 40702, true); }
         private void TB_write40702_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40703_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40703, 40703); }
+        private void TB_write40703_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40703, 40703, true); }
         private void TB_write40703_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40704_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40704, 40704); }
+        private void TB_write40704_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40704, 40704, true); }
         private void TB_write40704_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40705_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40705, 40705); }
+        private void TB_write40705_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40705, 40705, true); }
         private void TB_write40705_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40706_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40706, 40706); }
+        private void TB_write40706_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40706, 40706, true); }
         private void TB_write40706_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40707_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40707, 40707); }
+        private void TB_write40707_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40707, 40707, true); }
         private void TB_write40707_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40708_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40708, 40708); }
+        private void TB_write40708_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40708, 40708, true); }
         private void TB_write40708_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40709_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40709, 40709); }
+        private void TB_write40709_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40709, 40709, true); }
         private void TB_write40709_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40710_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40710, 40710); }
+        private void TB_write40710_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40710, 40710, false); }
         private void TB_write40710_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40711_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40711, 40711); }
-        private void TB_write40712_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40712, 40712); }
+        private void TB_write40711_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40711, 40711, false); }
+        private void TB_write40712_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40712, 40712, false); }
         private void TB_write40712_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40713_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40713, 40713); }
+        private void TB_write40713_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40713, 40713, false); }
         private void TB_write40713_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40714_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40714, 40714); }
+        private void TB_write40714_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40714, 40714, false); }
         private void TB_write40714_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40718_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40718, 40718); }
+        private void TB_write40718_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40718, 40718, false); }
         private void TB_write40718_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40722_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40722, 40722); }
+        private void TB_write40722_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40722, 40722, false); }
         private void TB_write40722_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40723_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40723, 40723); }
+        private void TB_write40723_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40723, 40723, false); }
         private void TB_write40723_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40724_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40724, 40724); }
+        private void TB_write40724_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40724, 40724, false); }
         private void TB_write40724_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40725_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40725, 40725); }
+        private void TB_write40725_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40725, 40725, false); }
         private void TB_write40725_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40726_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40726, 40726); }
+        private void TB_write40726_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40726, 40726, false); }
         private void TB_write40726_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40727_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40727, 40727); }
+        private void TB_write40727_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40727, 40727, false); }
         private void TB_write40727_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40728_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40728, 40728); }
+        private void TB_write40728_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40728, 40728, false); }
         private void TB_write40728_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40730_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40730, 40730); }
+        private void TB_write40730_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40730, 40730, false); }
         private void TB_write40730_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40731_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40731, 40731); }
+        private void TB_write40731_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40731, 40731, false); }
         private void TB_write40731_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40732_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40732, 40732); }
+        private void TB_write40732_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40732, 40732, false); }
         private void TB_write40732_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40744_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40744, 40744); }
+        private void TB_write40744_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40744, 40744, false); }
         private void TB_write40744_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40745_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40745, 40745); }
+        private void TB_write40745_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40745, 40745, false); }
         private void TB_write40745_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40748_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40748, 40748); }
+        private void TB_write40748_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40748, 40748, false); }
         private void TB_write40748_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40750_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40750, 40750); }
+        private void TB_write40750_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40750, 40750, false); }
         private void TB_write40750_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40751_KeyDown(object sender, KeyEventArgs e) { WriteBCDBox(e, TB_write40751, 40751); }
+        private void TB_write40751_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40751, 40751, true); }
         private void TB_write40751_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40752_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40752, 40752); }
+        private void TB_write40752_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40752, 40752, false); }
         private void TB_write40752_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40760_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40760, 40760); }
+        private void TB_write40760_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40760, 40760, false); }
         private void TB_write40760_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40766_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40766, 40766); }
+        private void TB_write40766_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40766, 40766, false); }
         private void TB_write40766_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40768_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40768, 40768); }
+        private void TB_write40768_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40768, 40768, false); }
         private void TB_write40768_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40769_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40769, 40769); }
+        private void TB_write40769_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40769, 40769, false); }
         private void TB_write40769_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40770_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40770, 40770); }
+        private void TB_write40770_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40770, 40770, false); }
         private void TB_write40770_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
-        private void TB_write40776_KeyDown(object sender, KeyEventArgs e) { WriteWordBox(e, TB_write40776, 40776); }
+        private void TB_write40776_KeyDown(object sender, KeyEventArgs e) { WriteBox(e, TB_write40776, 40776, false); }
         private void TB_write40776_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
         private void TB_write40781_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
         private void MOVE4001_KeyPress(object sender, KeyPressEventArgs e) { SwallowEnter(e); }
