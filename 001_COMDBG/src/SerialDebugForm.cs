@@ -65,9 +65,12 @@ namespace COMDBG
                 return;
             }
             string[] hex = sendtbx.Text.Split(new[] { '-', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            if (!hex.All(h => byte.TryParse(h, NumberStyles.HexNumber, null, out byte _)))
-                return;
-            byte[] data = hex.Select(h => byte.Parse(h, NumberStyles.HexNumber)).ToArray();
+            byte[] data = new byte[hex.Length];
+            for (int i = 0; i < hex.Length; i++)
+            {
+                if (!byte.TryParse(hex[i], NumberStyles.HexNumber, null, out data[i]))
+                    return;
+            }
             this.sendbtn.Enabled = false;
             controller.SendDataToCom(data);
             this.sendbtn.Enabled = true;
