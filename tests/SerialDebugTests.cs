@@ -42,7 +42,7 @@ namespace Tests
                 form.Field<TextBox>("sendtbx").Text = "01-05-00-02-ff-00-2d-fa";
                 form.Call("sendbtn_Click");
                 Assert.True(servo.Printed("write coil 3 = 1"));
-                Assert.True(Received(form, "\u0001\u0005"));
+                Assert.True(Received(form, "01-05-00-02-FF-00-2D-FA\r\n"));
                 Assert.Equal(new[] { "text: ?VER", "write coil 3 = 1" }, servo.Log.Skip(1));
                 form.Call("openCloseSpbtn_Click");
                 Assert.Equal("開啟", form.Field<Button>("openCloseSpbtn").Text);

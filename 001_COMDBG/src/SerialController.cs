@@ -44,7 +44,11 @@ namespace COMDBG
                     while (port.IsOpen)
                     {
                         if (port.BytesToRead > 0)
-                            view.DataReceived(port.ReadExisting());
+                        {
+                            byte[] data = new byte[port.BytesToRead];
+                            Array.Resize(ref data, port.Read(data, 0, data.Length));
+                            view.DataReceived(data);
+                        }
                         Thread.Sleep(10);
                     }
                 }

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using COMDBG.View;
 using System.Diagnostics;
@@ -33,11 +34,13 @@ namespace COMDBG
         }
 
         /// <summary>
-        /// Called from the controller's read task; the text is appended on the UI thread.
+        /// Called from the controller's read task; on the UI thread the bytes are appended as one
+        /// line of hex pairs ("01-06-00-1F-00-2A-39-D3") in hex mode, otherwise as ASCII text.
         /// </summary>
-        public void DataReceived(string text)
+        public void DataReceived(byte[] data)
         {
-            BeginInvoke(new Action(() => receivetbx.AppendText(text)));
+            BeginInvoke(new Action(() => receivetbx.AppendText(sendHexRadiobtn.Checked
+                ? BitConverter.ToString(data) + "\r\n" : Encoding.ASCII.GetString(data))));
         }
 
         public void PortStateChanged(bool isOpen)

@@ -1,11 +1,11 @@
 namespace COMDBG.View
 {
     /// <summary>
-    /// What the controller tells the form: received text, and the port opened or closed.
+    /// What the controller tells the form: the bytes received, and the port opened or closed.
     /// </summary>
     public interface IView
     {
-        void DataReceived(string text);
+        void DataReceived(byte[] data);
         void PortStateChanged(bool isOpen);
     }
 }
