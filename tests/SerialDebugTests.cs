@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using COMDBG;
 using COMDBG.View;
@@ -89,7 +90,12 @@ namespace Tests
                 form.Call("JGR_MouseDown", left);
                 form.Call("JGR_KeyUp", new KeyEventArgs(Keys.Space));
                 Assert.True(servo.Printed("write coil 2 = 0"));
-                Assert.Equal(new[] { "text: JGF", "text: JG0", "write coil 2 = 1", "write coil 2 = 0" }, servo.Log.Skip(1));
+                form.Call("JGF_KeyDown", new KeyEventArgs(Keys.Space));
+                Assert.True(servo.Printed("write coil 1 = 1"));
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.Field<Button>("JGF"), new object[] { new KeyEventArgs(Keys.Space) });
+                Assert.True(ServoPort.WaitFor(() => servo.Log.Length == 7));
+                Assert.Equal(new[] { "text: JGF", "text: JG0", "write coil 2 = 1", "write coil 2 = 0", "write coil 1 = 1", "write coil 2 = 0" }, servo.Log.Skip(1));
             }
         }
 

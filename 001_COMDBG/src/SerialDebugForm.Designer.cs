@@ -772,6 +772,7 @@ namespace COMDBG
 			JGF.Text = "JGF";
 			JGF.UseVisualStyleBackColor = true;
 			JGF.KeyDown += new KeyEventHandler(JGF_KeyDown);
+			JGF.KeyUp += new KeyEventHandler(JGR_KeyUp);
 			JGF.MouseDown += new MouseEventHandler(JGF_MouseDown);
 			JGF.MouseUp += new MouseEventHandler(JGF_MouseUp);
 			//

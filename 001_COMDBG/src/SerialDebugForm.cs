@@ -266,17 +266,16 @@ namespace COMDBG
                 e.Handled = true;
         }
         /// <summary>
-        /// This runs on every key pressed while JGF has focus, not only Enter, and always sends the
-        /// text command "JGF" whatever the send mode.
+        /// A key held on JGF jogs forward as the mouse does, in the send mode chosen; releasing
+        /// it runs JGR_KeyUp, which stops the jog.
         /// </summary>
         private void JGF_KeyDown(object sender, KeyEventArgs e)
         {
-            textBox1.Text = "JGF";
-            textBox1_Click(sender, e);
+            JGF_MouseDown(sender, null);
         }
         /// <summary>
-        /// Releasing a key on JGR stops the jog. In hex mode it sends the stop frame that
-        /// JGR_MouseUp sends, and in text mode it sends "JG0".
+        /// Releasing a key on JGR or JGF stops the jog. In hex mode it sends the stop frame that
+        /// JGR_MouseUp and JGF_MouseUp send, and in text mode it sends "JG0".
         /// </summary>
         private void JGR_KeyUp(object sender, KeyEventArgs e)
         {
@@ -838,8 +837,8 @@ namespace COMDBG
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            saveFileDialog1.Filter = "csv file|*.txt";
-            saveFileDialog1.DefaultExt = ".csv";
+            saveFileDialog1.Filter = "txt file|*.txt";
+            saveFileDialog1.DefaultExt = ".txt";
             saveFileDialog1.FileName = "";
             receivetbx.Text = "";
             sendtbx.Text = "?VER\r\n?MT\r\nULP\r\nULC\r\n";
