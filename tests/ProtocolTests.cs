@@ -44,16 +44,16 @@ namespace Tests
         }
 
         [Fact]
-        public void ReadAllFillsTextBoxesForWordBcdAndInt32()
+        public void ReadAllFillsTextBoxesForWordBcdInt32AndBits()
         {
-            using (new ServoPort("/dev/ttyUSB10", "30001=1500 30002=4464 30003=1 40701=4660 40702=77"))
+            using (new ServoPort("/dev/ttyUSB10", "2=1 30001=1500 30002=4464 30003=1 40701=4660 40702=77"))
             using (Form form = new Form())
             {
-                var map = new Dictionary<int, DataType> { { 30001, DataType.W }, { 30002, DataType.INT32 }, { 40701, DataType.BCD }, { 40702, DataType.W } };
+                var map = new Dictionary<int, DataType> { { 1, DataType.BIT }, { 2, DataType.BIT }, { 30001, DataType.W }, { 30002, DataType.INT32 }, { 40701, DataType.BCD }, { 40702, DataType.W } };
                 WithDevice("/dev/ttyUSB10", map, (device, boxes) =>
                 {
                     HMI.ReadAll(form);
-                    Assert.Equal(new[] { "1500", "70000", "1234", "77" }, boxes.ConvertAll(b => b.Text));
+                    Assert.Equal(new[] { "0", "1", "1500", "70000", "1234", "77" }, boxes.ConvertAll(b => b.Text));
                 });
             }
         }

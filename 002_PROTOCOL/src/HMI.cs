@@ -111,13 +111,20 @@ namespace PROTOCOL
             // key. A key must be present in both dictionaries, or the lookup throws.
             try
             {
-                // AddDevice, RemoveDevice and ChangeStation change these dictionaries from other
-                // threads. A change during enumeration throws InvalidOperationException, which
-                // ends this pass quietly; the next poll, 50 ms later, starts over.
-                foreach (KeyValuePair<string, int> kvp in devsRegs.Keys)
+                // AddDevice, RemoveDevice, ChangeStation and SetControls change these dictionaries
+                // from other threads under devsRegs' lock, so the pass works on copies taken under
+                // it; the lock is not held while the text boxes are updated on the UI thread.
+                Dictionary<KeyValuePair<string, int>, List<int>> regs;
+                Dictionary<KeyValuePair<string, int>, List<TextBox>> controls;
+                lock (devsRegs)
                 {
-                    List<int> Lregs = devsRegs[kvp];
-                    List<TextBox> Lcontrols = devscontrols[kvp];
+                    regs = new Dictionary<KeyValuePair<string, int>, List<int>>(devsRegs);
+                    controls = new Dictionary<KeyValuePair<string, int>, List<TextBox>>(devscontrols);
+                }
+                foreach (KeyValuePair<string, int> kvp in regs.Keys)
+                {
+                    List<int> Lregs = regs[kvp];
+                    List<TextBox> Lcontrols = controls[kvp];
                     int i = 0;
                     foreach (int reg in Lregs)
                     {
@@ -233,11 +240,14 @@ namespace PROTOCOL
             List<int> Lreg = devsRegs[kvp];
             List<TextBox> Lcontrols = devscontrols[kvp];
 
-            devsRegs.Remove(kvp);
-            devscontrols.Remove(kvp);
-            kvp = new KeyValuePair<string, int>(device.ComPortName, device.Station);
-            devsRegs[kvp] = Lreg;
-            devscontrols[kvp] = Lcontrols;
+            lock (devsRegs)
+            {
+                devsRegs.Remove(kvp);
+                devscontrols.Remove(kvp);
+                kvp = new KeyValuePair<string, int>(device.ComPortName, device.Station);
+                devsRegs[kvp] = Lreg;
+                devscontrols[kvp] = Lcontrols;
+            }
 
             return true;
         }
@@ -253,7 +263,10 @@ namespace PROTOCOL
             }
             else
             {
-                devscontrols[new KeyValuePair<string, int>(deviec.ComPortName, deviec.Station)] = controls;
+                lock (devsRegs)
+                {
+                    devscontrols[new KeyValuePair<string, int>(deviec.ComPortName, deviec.Station)] = controls;
+                }
             }
         }
 
@@ -264,26 +277,32 @@ namespace PROTOCOL
         static public void AddDevice(ref ModbusClient device)
         {
             KeyValuePair<string, int> kvp = new KeyValuePair<string, int>(device.ComPortName, device.Station);
-            if (!devsRegs.ContainsKey(kvp))
+            lock (devsRegs)
             {
-                devsRegs[kvp] = device.Regs;
-            }
-            if (!devscontrols.ContainsKey(kvp))
-            {
-                SetControls(ref device, device.Controls);
+                if (!devsRegs.ContainsKey(kvp))
+                {
+                    devsRegs[kvp] = device.Regs;
+                }
+                if (!devscontrols.ContainsKey(kvp))
+                {
+                    SetControls(ref device, device.Controls);
+                }
             }
             modbusManager.AddDevice(ref device);
         }
         static public void RemoveDevice(ref ModbusClient device)
         {
             KeyValuePair<string, int> kvp = new KeyValuePair<string, int>(device.ComPortName, device.Station);
-            if (devsRegs.ContainsKey(kvp))
+            lock (devsRegs)
             {
-                devsRegs.Remove(kvp);
-            }
-            if (devscontrols.ContainsKey(kvp))
-            {
-                devscontrols.Remove(kvp);
+                if (devsRegs.ContainsKey(kvp))
+                {
+                    devsRegs.Remove(kvp);
+                }
+                if (devscontrols.ContainsKey(kvp))
+                {
+                    devscontrols.Remove(kvp);
+                }
             }
             modbusManager.RemoveDevice(ref device);
         }

@@ -73,8 +73,12 @@ namespace PROTOCOL
         public int InitDataList(int station, ref Dictionary<int,MyType> dict)
         {
             // The dictionary is stored by reference, so the decoded values written into its MyType
-            // items are visible to the caller.
-            listDataDict[station] = dict;
+            // items are visible to the caller. The decode pass reads listDataDict under readBytes'
+            // lock.
+            lock (readBytes)
+            {
+                listDataDict[station] = dict;
+            }
             // The value returned is the size from the most recent SetReadReg call, or 0 before any
             // call.
             return dataListLen;
@@ -88,8 +92,11 @@ namespace PROTOCOL
         {
             // This throws if station is not a key; if newStation is equal to station, the entry is
             // removed.
-            listDataDict[newStation] = listDataDict[station];
-            listDataDict.Remove(station);
+            lock (readBytes)
+            {
+                listDataDict[newStation] = listDataDict[station];
+                listDataDict.Remove(station);
+            }
         }
 
         /// <summary>
@@ -132,9 +139,9 @@ namespace PROTOCOL
             isWrite = false;
             isDataReceived = true;
             ClearCmds();
-            // The receive loop and the decode loop run on separate tasks and share readBytes
-            // without a lock; both stop when the port closes and both idle while isDataReceived is
-            // false.
+            // The receive loop and the decode loop run on separate tasks and share readBytes, so
+            // each pass holds its lock; both stop when the port closes and both idle while
+            // isDataReceived is false.
             Task.Factory.StartNew(() =>
             {
                 while (serialPort.IsOpen)
@@ -147,7 +154,10 @@ namespace PROTOCOL
                         timeBeginPeriod(1);
                         System.Threading.Thread.Sleep(1);
                         timeEndPeriod(1);
-                        DataReceived();
+                        lock (readBytes)
+                        {
+                            DataReceived();
+                        }
                     }
                 }
             });
@@ -160,7 +170,10 @@ namespace PROTOCOL
                         timeBeginPeriod(1);
                         System.Threading.Thread.Sleep(1);
                         timeEndPeriod(1);
-                        ReadDataProcess();
+                        lock (readBytes)
+                        {
+                            ReadDataProcess();
+                        }
                     }
                 }
             });
@@ -649,18 +662,18 @@ namespace PROTOCOL
             {
                 return true;
             }
-            if (funCode == 1 || funCode == 2)
-            {
-                // For function codes 1 and 2 the byte count is doubled so that len / 2 is compared
-                // with the size set by SetReadReg and the same 5-byte frame arithmetic applies
-                // afterwards, which assumes that size counts reply bytes.
-                len *= 2;
-            }
+            // SetReadReg's size counts reply bytes for function codes 1 and 2 and registers, two
+            // bytes each, for the others.
+            int size = (funCode == 1 || funCode == 2) ? len : len / 2;
             // Pending read requests whose size does not match this reply are dropped from the
-            // front until one matches; bit replies were doubled above so that len / 2 equals the
-            // byte count. If the list runs empty, the reply waits for a later pass.
-            while (dataListLen != len / 2)
+            // front, with their commands, until one matches. If the list runs empty, the reply
+            // waits for a later pass.
+            while (dataListLen != size)
             {
+                if (cmds.Count > 0)
+                {
+                    cmds.RemoveAt(0);
+                }
                 dataListLens.RemoveAt(0);
                 startRegs.RemoveAt(0);
                 try
@@ -743,17 +756,15 @@ namespace PROTOCOL
 
             if (funCode == 1 || funCode == 2)
             {
-                int start = 3;
                 int n = 0;
-                while (start < len + 3)
+                // Coil and discrete-input replies pack eight addresses into each byte, lowest bit
+                // first, so address startAdr + n is bit n % 8 of data byte n / 8. The decode ends
+                // at the first address that the dictionary does not hold.
+                while (n < len * 8 && dict.ContainsKey(startAdr + n))
                 {
                     int key = startAdr + n;
-                    // Coil and discrete-input replies pack bits into bytes; this gives each
-                    // consecutive address one whole reply byte, not one bit, so the key for byte n
-                    // is startAdr + n.
                     byte[] newBytes = new byte[1 + ((int)dict[key].Type + 1) % 2];
-                    Array.Copy(array, start, newBytes, 0, 1);
-                    start++;
+                    newBytes[0] = (byte)((array[3 + n / 8] >> (n % 8)) & 1);
                     dict[key].Value = newBytes;
                     n++;
                 }
